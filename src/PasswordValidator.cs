@@ -1,0 +1,119 @@
+using System;
+
+namespace DALRARA.Util.DataValidation
+{
+    using System.Collections.Generic;
+    using System.Linq;
+
+    internal class PasswordValidator : ValidatorBase<IPasswordRules>
+    {
+        protected override IEnumerable<ValidatorBase<IPasswordRules>.Rule> Rules
+        {
+            get
+            {
+                return new[]
+                {
+                    new Rule
+                    {
+                        fun = fun => !isNullOrEmptyOrWhiteSpace(fun.Password),
+                        Result = false
+                    },
+                    new Rule
+                    {
+                        fun = fun => HasSymbols(fun.Password,fun.symbols,fun.HasSymbols),
+                        Result = false
+                    },
+                     new Rule
+                    {
+                        fun = fun => HasUpper(fun.Password,fun.HasUpper),
+                        Result = false
+                    },
+                      new Rule
+                    {
+                        fun = fun => HasLower(fun.Password,fun.HasLower),
+                        Result = false
+                    },
+                       new Rule
+                    {
+                        fun = fun => HasDigit(fun.Password,fun.HasDigit),
+                        Result = false
+                    },
+                      new Rule
+                    {
+                        fun = fun => HasLength(fun.Password,fun.passwordMinLength,fun.HasLength),
+                        Result = false
+                    }
+
+
+
+
+                };
+            }
+        }
+
+
+
+
+
+        private static Boolean isNullOrEmptyOrWhiteSpace(String input)
+        {
+            if (String.IsNullOrEmpty(input) || String.IsNullOrWhiteSpace(input))
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        private static bool HasSymbols(string word, string Symbols, bool IsCheck)
+        {
+            if (IsCheck == false)
+                return true;
+            string[] Splittedsymbols = Symbols.Split(',');
+            foreach (string symbol in Splittedsymbols)
+            {
+                if (word.Contains(symbol))
+                {
+                    return true;
+                }
+
+            }
+            return false;
+
+        }
+
+        private static bool HasUpper(string word, bool IsCheck)
+        {
+
+            if (!word.Any(char.IsUpper) & IsCheck)
+                return false;
+            return true;
+        }
+
+        private static bool HasLower(string word, bool IsCheck)
+        {
+
+            if (!word.Any(char.IsLower) & IsCheck)
+                return false;
+            return true;
+        }
+
+        private static bool HasDigit(string word, bool IsCheck)
+        {
+
+            if (!word.Any(char.IsDigit) & IsCheck)
+                return false;
+            return true;
+        }
+
+        private static bool HasLength(string word, int passwordMinLength, bool IsCheck)
+        {
+
+            if (word.Length < passwordMinLength & IsCheck)
+                return false;
+            return true;
+        }
+
+
+    }
+}
