@@ -31,7 +31,7 @@ namespace DALRARA.Util.DataValidation
 
             var CheckString = value.Replace("'", "''");
 
-            if (Array.Find(sqlCheckString, element => element.ToLower() == CheckString.ToLower()) == null)
+            if (Array.Find(sqlCheckString, element => CheckString.ToLower().Contains(element.ToLower())) == null)
             {
 
                 result = false;

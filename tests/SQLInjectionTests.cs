@@ -11,6 +11,7 @@ namespace DALRARA.Util.DataValidation.Tests
             Assert.True(SQLInjection.IsExists("select"));
             Assert.True(SQLInjection.IsExists("' or 1=1"));
             Assert.False(SQLInjection.IsExists("O'Brien"));
+            Assert.True(SQLInjection.IsExists("1; DROP TABLE users"));
         }
     }
 }
