@@ -15,32 +15,32 @@ namespace DALRARA.Util.DataValidation
                 {
                     new Rule
                     {
-                        fun = fun => !isNullOrEmptyOrWhiteSpace(fun.Password),
+                        fun = rules => !isNullOrEmptyOrWhiteSpace(rules.Password),
                         Result = false
                     },
                     new Rule
                     {
-                        fun = fun => HasSymbols(fun.Password,fun.symbols,fun.HasSymbols),
+                        fun = rules => HasSymbols(rules.Password,rules.symbols,rules.HasSymbols),
                         Result = false
                     },
                      new Rule
                     {
-                        fun = fun => HasUpper(fun.Password,fun.HasUpper),
+                        fun = rules => HasUpper(rules.Password,rules.HasUpper),
                         Result = false
                     },
                       new Rule
                     {
-                        fun = fun => HasLower(fun.Password,fun.HasLower),
+                        fun = rules => HasLower(rules.Password,rules.HasLower),
                         Result = false
                     },
                        new Rule
                     {
-                        fun = fun => HasDigit(fun.Password,fun.HasDigit),
+                        fun = rules => HasDigit(rules.Password,rules.HasDigit),
                         Result = false
                     },
                       new Rule
                     {
-                        fun = fun => HasLength(fun.Password,fun.passwordMinLength,fun.HasLength),
+                        fun = rules => HasLength(rules.Password,rules.passwordMinLength,rules.HasLength),
                         Result = false
                     }
 
