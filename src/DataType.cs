@@ -145,7 +145,7 @@ namespace DALRARA.Util.DataValidation
         {
             try
             {
-                System.Net.Mail.MailAddress m = new System.Net.Mail.MailAddress(value);
+                new System.Net.Mail.MailAddress(value);
 
                 return true;
             }
